@@ -1,0 +1,31 @@
+namespace AutoOCRClient {
+    /// <summary>
+    /// Status of a specific job for a single upload file.
+    /// </summary>
+    public enum JobStatus {
+        /// <summary>
+        /// Job already queued.
+        /// </summary>
+        queued,
+        /// <summary>
+        /// Job uploading.
+        /// </summary>
+        uploading,
+        /// <summary>
+        /// Job uploaded.
+        /// </summary>
+        uploaded,
+        /// <summary>
+        /// Job downloading.
+        /// </summary>
+        downloading,
+        /// <summary>
+        /// Job downloaded.
+        /// </summary>
+        downloaded,
+        /// <summary>
+        /// Job has thrown an error.
+        /// </summary>
+        error,
+    }
+}
