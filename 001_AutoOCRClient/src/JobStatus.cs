@@ -27,5 +27,13 @@ namespace AutoOCRClient {
         /// Job has thrown an error.
         /// </summary>
         error,
+        /// <summary>
+        /// Job has expired on the server.
+        /// </summary>
+        expired,
+        /// <summary>
+        /// Job has been canceled on the server.
+        /// </summary>
+        canceled,
     }
 }

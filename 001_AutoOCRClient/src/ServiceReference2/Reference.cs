@@ -704,7 +704,7 @@ namespace AutoOCRClient.ServiceReference2 {
                 base(binding, remoteAddress) {
         }
         
-        public AutoOCRClient.ServiceReference1.JobResult UploadJob(string ext, byte[] data) {
+        public AutoOCRClient.ServiceReference2.JobResult UploadJob(string ext, byte[] data) {
             return base.Channel.UploadJob(ext, data);
         }
         
@@ -712,27 +712,27 @@ namespace AutoOCRClient.ServiceReference2 {
             return base.Channel.Auth(userName, password);
         }
         
-        public AutoOCRClient.ServiceReference1.JobResult UploadJobEx(string ext, string settingsName, int maxPage, byte[] data) {
+        public AutoOCRClient.ServiceReference2.JobResult UploadJobEx(string ext, string settingsName, int maxPage, byte[] data) {
             return base.Channel.UploadJobEx(ext, settingsName, maxPage, data);
         }
         
-        public AutoOCRClient.ServiceReference1.JobResult UploadJobEx2(string ext, string settingsName, int maxPage, string outExts, byte[] data) {
+        public AutoOCRClient.ServiceReference2.JobResult UploadJobEx2(string ext, string settingsName, int maxPage, string outExts, byte[] data) {
             return base.Channel.UploadJobEx2(ext, settingsName, maxPage, outExts, data);
         }
         
-        public AutoOCRClient.ServiceReference1.JobResult UploadJobEx3(string ext, string settingsName, int maxPage, string outExts, string label, byte[] data) {
+        public AutoOCRClient.ServiceReference2.JobResult UploadJobEx3(string ext, string settingsName, int maxPage, string outExts, string label, byte[] data) {
             return base.Channel.UploadJobEx3(ext, settingsName, maxPage, outExts, label, data);
         }
         
-        public AutoOCRClient.ServiceReference1.JobResult UploadJobEx4(string ext, string settingsName, int maxPage, string outExts, string label, byte[] data) {
+        public AutoOCRClient.ServiceReference2.JobResult UploadJobEx4(string ext, string settingsName, int maxPage, string outExts, string label, byte[] data) {
             return base.Channel.UploadJobEx4(ext, settingsName, maxPage, outExts, label, data);
         }
         
-        public AutoOCRClient.ServiceReference1.JobResult UploadJobEx5(string ext, string settingsName, int maxPage, string outExts, string label, int priority, byte[] data) {
+        public AutoOCRClient.ServiceReference2.JobResult UploadJobEx5(string ext, string settingsName, int maxPage, string outExts, string label, int priority, byte[] data) {
             return base.Channel.UploadJobEx5(ext, settingsName, maxPage, outExts, label, priority, data);
         }
         
-        public AutoOCRClient.ServiceReference1.JobResult UploadJobEx7(string ext, string settingsName, int maxPage, string outExts, string label, bool returnPDF, byte[] data) {
+        public AutoOCRClient.ServiceReference2.JobResult UploadJobEx7(string ext, string settingsName, int maxPage, string outExts, string label, bool returnPDF, byte[] data) {
             return base.Channel.UploadJobEx7(ext, settingsName, maxPage, outExts, label, returnPDF, data);
         }
         
@@ -744,19 +744,19 @@ namespace AutoOCRClient.ServiceReference2 {
             return base.Channel.GetStatus(jobID);
         }
         
-        public AutoOCRClient.ServiceReference1.JobResult GetJob(string jobID) {
+        public AutoOCRClient.ServiceReference2.JobResult GetJob(string jobID) {
             return base.Channel.GetJob(jobID);
         }
         
-        public AutoOCRClient.ServiceReference1.JobResult[] GetOwnJobs(int status) {
+        public AutoOCRClient.ServiceReference2.JobResult[] GetOwnJobs(int status) {
             return base.Channel.GetOwnJobs(status);
         }
         
-        public AutoOCRClient.ServiceReference1.JobResult[] GetAllJobs(int status) {
+        public AutoOCRClient.ServiceReference2.JobResult[] GetAllJobs(int status) {
             return base.Channel.GetAllJobs(status);
         }
         
-        public AutoOCRClient.ServiceReference1.JobResult[] GetAllJobs2(int[] status) {
+        public AutoOCRClient.ServiceReference2.JobResult[] GetAllJobs2(int[] status) {
             return base.Channel.GetAllJobs2(status);
         }
         
@@ -828,7 +828,7 @@ namespace AutoOCRClient.ServiceReference2 {
             return base.Channel.EnumJobs(filter);
         }
         
-        public AutoOCRClient.ServiceReference1.JobResult[] EnumJobsGetPage(int enumID, int pageIndex) {
+        public AutoOCRClient.ServiceReference2.JobResult[] EnumJobsGetPage(int enumID, int pageIndex) {
             return base.Channel.EnumJobsGetPage(enumID, pageIndex);
         }
         
@@ -868,11 +868,11 @@ namespace AutoOCRClient.ServiceReference2 {
             return base.Channel.DeletePdfExportSettings(profileName);
         }
         
-        public AutoOCRClient.ServiceReference1.JobResult UploadJobEx8(string ext, string settingsName, string gfiName, int maxPage, string outExts, string label, int priority, byte[] data) {
+        public AutoOCRClient.ServiceReference2.JobResult UploadJobEx8(string ext, string settingsName, string gfiName, int maxPage, string outExts, string label, int priority, byte[] data) {
             return base.Channel.UploadJobEx8(ext, settingsName, gfiName, maxPage, outExts, label, priority, data);
         }
         
-        public AutoOCRClient.ServiceReference1.JobResult UploadJobEx9(string ext, string settingsName, string gfiName, string signProfileName, byte[] pfxData, string pfxPassword, int maxPage, string outExts, string label, int priority, int pageFrom, int pageTo, byte[] data) {
+        public AutoOCRClient.ServiceReference2.JobResult UploadJobEx9(string ext, string settingsName, string gfiName, string signProfileName, byte[] pfxData, string pfxPassword, int maxPage, string outExts, string label, int priority, int pageFrom, int pageTo, byte[] data) {
             return base.Channel.UploadJobEx9(ext, settingsName, gfiName, signProfileName, pfxData, pfxPassword, maxPage, outExts, label, priority, pageFrom, pageTo, data);
         }
         
