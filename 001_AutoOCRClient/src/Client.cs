@@ -896,7 +896,7 @@ namespace AutoOCRClient
                 // Over plain HTTP, no credentials are set.
                 if (https == false)
                 {
-                    endPoint = "basicHttpBindingSSL_IAutoOCRService2";
+                    endPoint = "basicHttpBinding_IAutoOCRService2";
                     userPass = false;
 
                 }

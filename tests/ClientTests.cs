@@ -1,0 +1,97 @@
+using System.IO;
+using AutoOCRClient;
+using Xunit;
+
+namespace DropOCR.Tests
+{
+    [Collection("server")]
+    public class ClientTests
+    {
+        readonly ServerFixture server;
+
+        public ClientTests(ServerFixture server)
+        {
+            this.server = server;
+        }
+
+        Client Connect(Client.serviceTypes type)
+        {
+            Client client = new Client(type);
+            string service = type == Client.serviceTypes.autoOCR ? "AutoOCRService2/" : "FileConverterProService2/";
+            Assert.True(client.Connect(server.BaseUrl + service, "user", "secret"));
+            return client;
+        }
+
+        [Theory]
+        [InlineData(Client.serviceTypes.autoOCR)]
+        [InlineData(Client.serviceTypes.fileConverter)]
+        public void ConvertsFilesThroughEachService(Client.serviceTypes type)
+        {
+            Client client = Connect(type);
+            client.Start();
+            string folder = ServerFixture.NewFolder();
+            string pdf = Path.Combine(folder, "a.pdf"), tif = Path.Combine(folder, "b.tif");
+            byte[] pdfBytes = OcrServer.Engine.MakePdf("input");
+            File.WriteAllBytes(pdf, pdfBytes);
+            File.WriteAllBytes(tif, new byte[] { 73, 73, 42, 0 });
+            client.AddFile(pdf, "a.pdf", Path.Combine(folder, "out", "a.pdf"), Path.Combine(folder, "err", "a.pdf"), "PDF Searchable", "", "");
+            client.AddFile(tif, "b.tif", Path.Combine(folder, "out", "b.pdf"), Path.Combine(folder, "err", "b.tif"), "PDF Searchable", "", "");
+
+            ServerFixture.WaitFor(() => client.GetJobsCount() == 0 && client.GetJobs().Length == 0);
+            Assert.Equal(pdfBytes, File.ReadAllBytes(Path.Combine(folder, "out", "a.pdf")));
+            Assert.Contains("b \\(4 bytes\\)", File.ReadAllText(Path.Combine(folder, "out", "b.pdf")));
+            Assert.False(File.Exists(pdf) || File.Exists(tif));
+            Assert.Equal(0, client.GetErrorsCount());
+        }
+
+        [Fact]
+        public void AFailedJobIsMovedToItsErrorPathAndCountedUntilCleared()
+        {
+            Client client = Connect(Client.serviceTypes.autoOCR);
+            string folder = ServerFixture.NewFolder();
+            client.LogFilePath = Path.Combine(folder, "log.txt");
+            client.Start();
+            string txt = Path.Combine(folder, "notes.txt");
+            File.WriteAllText(txt, "text");
+            string errPath = Path.Combine(folder, "err", "notes.txt");
+            client.AddFile(txt, "notes.txt", Path.Combine(folder, "out", "notes.pdf"), errPath, "PDF Searchable", "", "");
+
+            ServerFixture.WaitFor(() => client.GetErrorsCount() == 1 && client.GetJobs().Length == 0);
+            Assert.True(File.Exists(errPath));
+            Assert.False(File.Exists(txt));
+            Assert.Contains("notes.txt", File.ReadAllText(client.LogFilePath));
+            client.ClearErrors();
+            Assert.Equal(0, client.GetErrorsCount());
+        }
+
+        [Fact]
+        public void ProfilesAndServerInformationComeFromTheServer()
+        {
+            Client client = Connect(Client.serviceTypes.autoOCR);
+            Assert.Contains("PDF Image Only", client.GetProfiles());
+            Assert.Equal(new[] { "pdf", "tif", "tiff" }, client.GetExtensions("pdf image only"));
+            Assert.Empty(client.GetExtensions("unknown"));
+            client.Start();
+            string version = "";
+            int pages, avg;
+            ServerFixture.WaitFor(() => { client.GetServerInformation(out version, out pages, out avg); return version.Length > 0; });
+            Assert.Equal(OcrServer.Engine.Version, version);
+        }
+
+        [Fact]
+        public void StopReturnsWithJobsStillQueued()
+        {
+            Client client = Connect(Client.serviceTypes.autoOCR);
+            client.Start();
+            string folder = ServerFixture.NewFolder();
+            for (int i = 0; i < 3; i++)
+            {
+                string file = Path.Combine(folder, i + ".pdf");
+                File.WriteAllBytes(file, OcrServer.Engine.MakePdf("x"));
+                client.AddFile(file, i + ".pdf", Path.Combine(folder, "out", i + ".pdf"), "", "PDF Searchable", "", "");
+            }
+            client.Stop();
+            Assert.Empty(client.GetJobs());
+        }
+    }
+}
