@@ -71,10 +71,9 @@ namespace DropOCR.Tests
             Assert.Contains("PDF Image Only", client.GetProfiles());
             Assert.Equal(new[] { "pdf", "tif", "tiff" }, client.GetExtensions("pdf image only"));
             Assert.Empty(client.GetExtensions("unknown"));
-            client.Start();
-            string version = "";
+            string version;
             int pages, avg;
-            ServerFixture.WaitFor(() => { client.GetServerInformation(out version, out pages, out avg); return version.Length > 0; });
+            client.GetServerInformation(out version, out pages, out avg);
             Assert.Equal(OcrServer.Engine.Version, version);
         }
 

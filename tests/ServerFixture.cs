@@ -4,6 +4,8 @@ using System.Net;
 using System.Net.Sockets;
 using System.ServiceModel;
 using System.Threading;
+using AutoOCRClient;
+using DropOCR;
 using Xunit;
 
 namespace DropOCR.Tests
@@ -24,6 +26,41 @@ namespace DropOCR.Tests
             listener.Stop();
             BaseUrl = "http://127.0.0.1:" + port + "/";
             hosts = OcrServer.Program.Start(BaseUrl, 1000, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "profiles.txt"));
+        }
+
+        /// <summary>
+        /// Sets up DropOCR's Program as Main does, once: its config with fresh folders, the job
+        /// client connected to this server and started, and the block client.
+        /// </summary>
+        public void StartProgram()
+        {
+            if (Program.JobsManager != null) return;
+            DropOCRConfig config = new DropOCRConfig();
+            string folder = NewFolder();
+            Program.configFolder = folder;
+            Program.configFile = Path.Combine(folder, "DropOCR.xml");
+            config.Load(Program.configFile);
+            config.Url = BaseUrl + "AutoOCRService2/";
+            config.Profile = "PDF Searchable";
+            typeof(Program).GetProperty("Config").SetValue(null, config);
+            UseNewFolders();
+            Client client = new Client(Client.serviceTypes.autoOCR);
+            client.LogFilePath = Path.Combine(folder, "log.txt");
+            client.Connect(config.Url, config.UserName, config.Password);
+            typeof(Program).GetProperty("JobsManager").SetValue(null, client);
+            Program.BlockClient = new BlockClient();
+            Program.BlockClient.Start();
+            client.Start();
+        }
+
+        /// <summary>
+        /// Gives the program new Drop, Output and Error folders, so each test sees only its own files.
+        /// </summary>
+        public static void UseNewFolders()
+        {
+            Program.Config.MonitoredFolder = NewFolder();
+            Program.Config.OutputFolder = NewFolder();
+            Program.Config.ErrorFolder = NewFolder();
         }
 
         public static string NewFolder()

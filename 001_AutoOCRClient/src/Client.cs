@@ -1229,19 +1229,19 @@ namespace AutoOCRClient
             {
                 if (this.serviceType == serviceTypes.autoOCR)
                 {
-                    if (clientOCR == null)
+                    if (autoOCRClient == null)
                     {
                         return "";
                     }
                     else
                     {
-                        return clientOCR.GetServerVersion();
+                        return autoOCRClient.GetServerVersion();
                     }
                 }
                 else if (this.serviceType == serviceTypes.fileConverter)
                 {
-                    if (this.clientFileConverter == null) return "";
-                    else return this.clientFileConverter.GetServerVersion();
+                    if (this.fileConverterClient == null) return "";
+                    else return this.fileConverterClient.GetServerVersion();
                 }
             }
             catch { }
@@ -1257,19 +1257,19 @@ namespace AutoOCRClient
             {
                 if (this.serviceType == serviceTypes.autoOCR)
                 {
-                    if (clientOCR == null)
+                    if (autoOCRClient == null)
                     {
                         return 0;
                     }
                     else
                     {
-                        return clientOCR.GetAvailablePages();
+                        return autoOCRClient.GetAvailablePages();
                     }
                 }
                 else if (this.serviceType == serviceTypes.fileConverter)
                 {
-                    if (this.clientFileConverter == null) return 0;
-                    else return this.clientFileConverter.GetAvailablePages();
+                    if (this.fileConverterClient == null) return 0;
+                    else return this.fileConverterClient.GetAvailablePages();
                 }
             }
             catch { }
@@ -1283,19 +1283,19 @@ namespace AutoOCRClient
             {
                  if (this.serviceType == serviceTypes.autoOCR)
                 {
-                    if (clientOCR == null)
+                    if (autoOCRClient == null)
                     {
                         return 0;
                     }
                     else
                     {
-                        return clientOCR.GetAvgSecPerPage();
+                        return autoOCRClient.GetAvgSecPerPage();
                     }
                 }
                 else if (this.serviceType == serviceTypes.fileConverter)
                 {
-                    if (this.clientFileConverter == null) return 0;
-                    else return this.clientFileConverter.GetAvgSecPerPage();
+                    if (this.fileConverterClient == null) return 0;
+                    else return this.fileConverterClient.GetAvgSecPerPage();
                 }
             }
             catch { }

@@ -202,7 +202,7 @@ namespace DropOCR
       if (!ValidateWebService())
         return;
 
-      AutoOCRClient.Client autoClient = new AutoOCRClient.Client(AutoOCRClient.Client.serviceTypes.serviceTypeAutoOCR);
+      AutoOCRClient.Client autoClient = new AutoOCRClient.Client(AutoOCRClient.Client.serviceTypes.autoOCR);
       // A throw-away client tests the credentials first. Config and JobsManager are updated only
       // after it succeeds. On failure, nothing is changed and focus returns to the URL box.
       if (autoClient.Connect(txtURL.Text.Trim(), txtUserName.Text.Trim(), txtPassword.Text.Trim()))
@@ -225,7 +225,7 @@ namespace DropOCR
       // Old profiles are cleared before fetching so the list reflects only the server just
       // connected.
       Program.CleanProfiles();
-      Program.GetProfiles();
+      Program.GetProfiles(true);
 
       // If the server reports no profiles, the server statistics are skipped too.
       if (Program.profilesAutoOCR.Count == 0)
@@ -242,9 +242,9 @@ namespace DropOCR
       String server = "";
       Int32 pages = 0;
       Int32 avgTime = 0;
-      // The three values come back through ref. They stay "" / 0 / 0 if the call does not set
-      // them.
-      Program.JobsManager.GetServerInformation(ref server, ref pages, ref avgTime);
+      // The three values come back through out; the call sets them to "" / 0 / 0 when the
+      // server does not answer.
+      Program.JobsManager.GetServerInformation(out server, out pages, out avgTime);
 
       // This gives three lines, for example "<INFO_SERVER> srv1", "<INFO_PAGES> 120" and
       // "<INFO_AVG> 4". Each label is followed by one space and its value.
@@ -284,6 +284,7 @@ namespace DropOCR
       Program.Config.OutputFolder = txtOutputFolder.Text.Trim();
       Program.Config.MonitoredFolder = txtMonitoredFolder.Text.Trim();
       Program.Config.ErrorFolder = txtErrorFolder.Text.Trim();
+      Program.Config.GFIsFolder = txtGfiFolder.Text.Trim();
       Program.Config.MaxPages = (Int32)updMaxPages.Value;
       Program.Config.Timeout = (Int32)updTimeout.Value;
       Program.Config.AutoStart = (cbAutostart.Checked ? 1 : 0);
@@ -345,6 +346,7 @@ namespace DropOCR
       txtOutputFolder.Text = Program.Config.OutputFolder;
       txtMonitoredFolder.Text = Program.Config.MonitoredFolder;
       txtErrorFolder.Text = Program.Config.ErrorFolder;
+      txtGfiFolder.Text = Program.Config.GFIsFolder;
       // NumericUpDown.Value throws when the value is outside Minimum and Maximum. MaxPages must
       // lie between 1 and 2000 and Timeout between 1 and 999, as set in InitializeComponent.
       updMaxPages.Value = Program.Config.MaxPages;

@@ -90,7 +90,7 @@ namespace DropOCR
             if (!this.ValidateWebService())
                 return;
 
-            AutoOCRClient.Client c = new AutoOCRClient.Client(AutoOCRClient.Client.serviceTypes.WCF_WINDOWS);
+            AutoOCRClient.Client c = new AutoOCRClient.Client(AutoOCRClient.Client.serviceTypes.autoOCR);
             // A separate client tests the credentials first. Config and the shared jobs manager
             // change only after this test succeeds.
             if (c.Connect(this.txtURL.Text.Trim(), this.txtUserName.Text.Trim(), this.txtPassword.Text.Trim()))
@@ -126,7 +126,7 @@ namespace DropOCR
             int pagesAVG = 0;
             // The ref arguments start as "" and 0 and are filled by the server call before the
             // summary is shown.
-            Program.JobsManager.GetServerInformation(ref version, ref pagesCount, ref pagesAVG);
+            Program.JobsManager.GetServerInformation(out version, out pagesCount, out pagesAVG);
             string info = string.Format(Resources.INFO_SERVER + " {0}\r\n" + Resources.INFO_PAGES + " {1}\r\n" + Resources.INFO_AVG + " {2}", version, pagesCount, pagesAVG);
             AppMessageBox.DisplayMessage(info);
         }
@@ -140,7 +140,7 @@ namespace DropOCR
             if (!this.ValidateWebService())
                 return;
 
-            AutoOCRClient.Client c = new AutoOCRClient.Client(AutoOCRClient.Client.serviceTypes.WCF_WINDOWS);
+            AutoOCRClient.Client c = new AutoOCRClient.Client(AutoOCRClient.Client.serviceTypes.autoOCR);
             if (c.Connect(this.txtURL.Text.Trim(), this.txtUserName.Text.Trim(), this.txtPassword.Text.Trim()))
             {
                 Program.Config.Url = this.txtURL.Text.Trim();

@@ -83,8 +83,9 @@ namespace DropOCR
             // The culture is set before any form is built, so resource strings load in the chosen
             // language.
             SetLanguage(System.Threading.Thread.CurrentThread);
-            // The /config mode only shows the settings dialog and saves. It never connects or
-            // starts the job clients.
+            // The /config mode only shows the settings dialog and saves. The job client exists so
+            // that the dialog can connect, but it is never started.
+            JobsManager = new Client(Client.serviceTypes.autoOCR);
             if (bConfigCommandLine)
             {
                 ProcessConfigCommandLine();
@@ -98,7 +99,6 @@ namespace DropOCR
                 Config.Threads = 5;
                 manageGfiList.Load(Config.GFIsFolder);
 
-                JobsManager = new Client(Client.serviceTypes.DropOCR);
                 JobsManager.LogFilePath = GetLogFilePath();
 
                 BlockClient = new BlockClient();

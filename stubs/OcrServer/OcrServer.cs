@@ -11,6 +11,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.ServiceModel;
+using System.ServiceModel.Description;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Threading;
@@ -248,8 +249,12 @@ namespace OcrServer
             ocr.AddServiceEndpoint(typeof(IAutoOCRService2), binding, "");
             ServiceHost converter = new ServiceHost(new FileConverterService(engine), new Uri(baseUrl + "FileConverterProService2/"));
             converter.AddServiceEndpoint(typeof(IFileConverterProService2), binding, "");
-            ocr.Open();
-            converter.Open();
+            foreach (ServiceHost host in new[] { ocr, converter })
+            {
+                // Every client the library opens and keeps counts against the default throttle.
+                host.Description.Behaviors.Add(new ServiceThrottlingBehavior { MaxConcurrentCalls = 1000, MaxConcurrentSessions = 1000, MaxConcurrentInstances = 1000 });
+                host.Open();
+            }
             return new[] { ocr, converter };
         }
 
