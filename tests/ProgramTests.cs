@@ -96,6 +96,23 @@ namespace DropOCR.Tests
             Assert.Equal("secret", Program.Config.Password);
         }
 
+        [Fact]
+        public void CommandLineConvertsOneFileToItsDestinationAndRefusesOthers()
+        {
+            server.StartProgram();
+            string folder = ServerFixture.NewFolder();
+            string src = Path.Combine(folder, "scan.pdf"), txt = Path.Combine(folder, "notes.txt");
+            File.WriteAllBytes(src, OcrServer.Engine.MakePdf("scan"));
+            File.WriteAllText(txt, "text");
+            MethodInfo convert = typeof(Program).GetMethod("ProcessOcrCommandLine", BindingFlags.NonPublic | BindingFlags.Static);
+
+            string dst = Path.Combine(folder, "out", "result.pdf");
+            Assert.True((bool)convert.Invoke(null, new object[] { src, dst, "" }));
+            Assert.Equal(File.ReadAllBytes(src), File.ReadAllBytes(dst));
+            Assert.False((bool)convert.Invoke(null, new object[] { txt, Path.Combine(folder, "out", "notes.pdf"), "" }));
+            Assert.False(File.Exists(Path.Combine(folder, "out", "notes.pdf")));
+        }
+
         static Control Control(Form form, string name)
         {
             return (Control)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);

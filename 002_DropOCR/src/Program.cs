@@ -116,6 +116,17 @@ namespace DropOCR
                 if (JobsManager != null)
                     JobsManager.Start();
 
+                // One file given with /src is converted without the window; the exit code tells
+                // how it went.
+                if (srcFilePath.Length > 0)
+                {
+                    bool bConverted = ProcessOcrCommandLine(srcFilePath, dstFilePath, profile);
+                    BlockClient.Stop();
+                    JobsManager.Stop();
+                    JobsManager.FlushLog();
+                    return bConverted ? 0 : 1;
+                }
+
                 try
                 {
                     dropZone = new DropZoneForm();
@@ -325,9 +336,31 @@ namespace DropOCR
 
         #region package verify
 
+        /// <summary>
+        /// Converts one file as a dropped one is converted: a copy in the temp folder is sent, so
+        /// the source stays. The output is dstFilePath when given, else the Output folder's; the
+        /// profile is Config.Profile unless one is given. Waits until the job has ended.
+        /// </summary>
         private static bool ProcessOcrCommandLine(string srcFilePath, string dstFilePath, string profile)
         {
-            return false;
+            if (profile.Length == 0)
+                profile = Config.Profile;
+            string fileExt = Path.GetExtension(srcFilePath).ToLower().TrimStart(new char[] { '.' });
+            InputJobFiles inJobFiles = new InputJobFiles();
+            if (!IsAllowedExtension(fileExt, JobsManager.GetExtensions(profile)) || !AddFileToJobsManager(srcFilePath, true, inJobFiles))
+                return false;
+            if (dstFilePath.Length > 0)
+                inJobFiles.outputPath = Path.GetFullPath(dstFilePath);
+
+            JobsManager.Timeout = Config.Timeout;
+            JobsManager.MaxPages = Config.MaxPages;
+            ClientJob job = JobsManager.AddFile(inJobFiles.toProcessPath, inJobFiles.originalPath, inJobFiles.outputPath,
+                inJobFiles.errPath, profile, "", "");
+            while (Array.IndexOf(JobsManager.GetJobs(), job) >= 0)
+            {
+                Thread.Sleep(200);
+            }
+            return job.Status == JobStatus.downloaded;
         }
         #endregion
 
