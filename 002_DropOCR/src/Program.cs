@@ -83,9 +83,15 @@ namespace DropOCR
             // The culture is set before any form is built, so resource strings load in the chosen
             // language.
             SetLanguage(System.Threading.Thread.CurrentThread);
-            // The /config mode only shows the settings dialog and saves. The job client exists so
-            // that the dialog can connect, but it is never started.
+            // The job client is connected and the profiles fetched before the /config mode too, so
+            // that its settings dialog shows them. A failed connect does not stop startup. The
+            // return value is not checked, and the profile fetch just leaves the list empty.
             JobsManager = new Client(Client.serviceTypes.autoOCR);
+            bool bConnected = JobsManager.Connect(Config.Url, Config.UserName, Config.Password);
+            GetProfiles(false);
+
+            // The /config mode only shows the settings dialog and saves. It never starts the job
+            // clients.
             if (bConfigCommandLine)
             {
                 ProcessConfigCommandLine();
@@ -102,14 +108,6 @@ namespace DropOCR
                 JobsManager.LogFilePath = GetLogFilePath();
 
                 BlockClient = new BlockClient();
-
-                // A failed connect does not stop startup. The return value is not checked, and the
-                // profile fetch below just leaves the list empty.
-                bool bConnected = JobsManager.Connect(Config.Url, Config.UserName, Config.Password);
-
-
-
-                GetProfiles(false);
 
                 BlockClient.Start();
 
@@ -886,8 +884,9 @@ namespace DropOCR
             path = path.TrimEnd(new char[] { '\\' });
 
 
-            // The path is quoted so it survives spaces when used as a command line.
-            string cmd = "\"" + path + @"\EMail\DropOCREMail.exe" + "\"";
+            // The path is left bare: Process.Start takes it as the file name and quotes it itself
+            // where needed, while a quoted name is not found under Mono.
+            string cmd = path + @"\EMail\DropOCREMail.exe";
             return cmd;
         }
     }
