@@ -185,50 +185,45 @@ namespace OcrServer
         }
     }
 
+    /// <summary>
+    /// Both services: the operations the two contracts share serve both, and each contract gets its
+    /// own data contracts for the profiles and the upload's answer.
+    /// </summary>
     [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple)]
-    public class AutoOCRService : IAutoOCRService2
+    public class Services : IAutoOCRService2, IFileConverterProService2
     {
         readonly Engine engine;
-        public AutoOCRService(Engine engine) { this.engine = engine; }
+        public Services(Engine engine) { this.engine = engine; }
         public string GetServerVersion() { return Engine.Version; }
-        public R1.EngineSettings[] GetSettingsCollection()
+        public int GetStatus(string jobID) { return engine.GetStatus(jobID); }
+        public byte[] DownloadResult(string jobID, int index, bool removeFile) { return engine.Download(jobID); }
+        public void RemoveJob(string jobID) { engine.Remove(jobID); }
+        public int GetAvailablePages() { return engine.AvailablePages; }
+        public int GetAvgSecPerPage() { return engine.AvgSecPerPage; }
+
+        R1.EngineSettings[] IAutoOCRService2.GetSettingsCollection()
         {
             return engine.Profiles.Select(p => new R1.EngineSettings { SettingsName = p.Key, InputFormats = p.Value }).ToArray();
         }
-        public R1.JobResult UploadJobEx3(string ext, string settingsName, int maxPage, string outExts, string label, byte[] data)
+
+        R2.EngineSettings[] IFileConverterProService2.GetSettingsCollection()
+        {
+            return engine.Profiles.Select(p => new R2.EngineSettings { SettingsName = p.Key, InputFormats = p.Value }).ToArray();
+        }
+
+        R1.JobResult IAutoOCRService2.UploadJobEx3(string ext, string settingsName, int maxPage, string outExts, string label, byte[] data)
         {
             int pages;
             string id = engine.Upload(ext, settingsName, maxPage, label, data, out pages);
             return new R1.JobResult { JobGuid = id, PageCount = pages, JobLabel = label, Status = engine.GetStatus(id) };
         }
-        public int GetStatus(string jobID) { return engine.GetStatus(jobID); }
-        public byte[] DownloadResult(string jobID, int index, bool removeFile) { return engine.Download(jobID); }
-        public void RemoveJob(string jobID) { engine.Remove(jobID); }
-        public int GetAvailablePages() { return engine.AvailablePages; }
-        public int GetAvgSecPerPage() { return engine.AvgSecPerPage; }
-    }
 
-    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple)]
-    public class FileConverterService : IFileConverterProService2
-    {
-        readonly Engine engine;
-        public FileConverterService(Engine engine) { this.engine = engine; }
-        public string GetServerVersion() { return Engine.Version; }
-        public R2.EngineSettings[] GetSettingsCollection()
-        {
-            return engine.Profiles.Select(p => new R2.EngineSettings { SettingsName = p.Key, InputFormats = p.Value }).ToArray();
-        }
-        public R2.JobResult UploadJobEx3(string ext, string settingsName, int maxPage, string outExts, string label, byte[] data)
+        R2.JobResult IFileConverterProService2.UploadJobEx3(string ext, string settingsName, int maxPage, string outExts, string label, byte[] data)
         {
             int pages;
             string id = engine.Upload(ext, settingsName, maxPage, label, data, out pages);
             return new R2.JobResult { JobGuid = id, PageCount = pages, JobLabel = label, Status = engine.GetStatus(id) };
         }
-        public int GetStatus(string jobID) { return engine.GetStatus(jobID); }
-        public byte[] DownloadResult(string jobID, int index, bool removeFile) { return engine.Download(jobID); }
-        public void RemoveJob(string jobID) { engine.Remove(jobID); }
-        public int GetAvailablePages() { return engine.AvailablePages; }
-        public int GetAvgSecPerPage() { return engine.AvgSecPerPage; }
     }
 
     public static class Program
@@ -238,16 +233,16 @@ namespace OcrServer
         /// </summary>
         public static ServiceHost[] Start(string baseUrl, int pageBudget, string profilesFile)
         {
-            Engine engine = new Engine(profilesFile, pageBudget);
+            Services services = new Services(new Engine(profilesFile, pageBudget));
             BasicHttpBinding binding = new BasicHttpBinding();
             binding.MaxReceivedMessageSize = int.MaxValue;
             binding.MaxBufferSize = int.MaxValue;
             binding.ReaderQuotas.MaxArrayLength = int.MaxValue;
             binding.ReaderQuotas.MaxStringContentLength = int.MaxValue;
             baseUrl = baseUrl.TrimEnd('/') + "/";
-            ServiceHost ocr = new ServiceHost(new AutoOCRService(engine), new Uri(baseUrl + "AutoOCRService2/"));
+            ServiceHost ocr = new ServiceHost(services, new Uri(baseUrl + "AutoOCRService2/"));
             ocr.AddServiceEndpoint(typeof(IAutoOCRService2), binding, "");
-            ServiceHost converter = new ServiceHost(new FileConverterService(engine), new Uri(baseUrl + "FileConverterProService2/"));
+            ServiceHost converter = new ServiceHost(services, new Uri(baseUrl + "FileConverterProService2/"));
             converter.AddServiceEndpoint(typeof(IFileConverterProService2), binding, "");
             foreach (ServiceHost host in new[] { ocr, converter })
             {
