@@ -60,5 +60,31 @@ namespace DropOCR.Tests
             ServerFixture.WaitFor(() => Program.JobsManager.GetJobsCount() == 0);
             Assert.Empty(Outputs());
         }
+    
+        [Fact]
+        public void ClosingTheZoneKeepsItsPlace()
+        {
+            using (DropZoneForm zone = new DropZoneForm())
+            {
+                zone.Show();
+                zone.Location = new System.Drawing.Point(40, 50);
+                zone.Close();
+            }
+            Assert.Equal(new System.Drawing.Point(40, 50), Program.Config.ZonePos);
+        }
+
+        [Fact]
+        public void AboutShowsTheNameWithTheVersionWhileOpen()
+        {
+            using (AboutFrm about = new AboutFrm())
+            {
+                about.Show();
+                Assert.True(Program.infoDisplayed);
+                Control body = about.Controls.OfType<NETCommon.UI.Controls.CommonAboutControl>().Single();
+                Assert.Contains(body.Controls.OfType<Label>(), l => l.Text == "DropOCR " + typeof(Program).Assembly.GetName().Version);
+                about.Close();
+            }
+            Assert.False(Program.infoDisplayed);
+        }
     }
 }
