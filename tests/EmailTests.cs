@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using Xunit;
 
 namespace DropOCR.Tests
@@ -26,6 +27,11 @@ namespace DropOCR.Tests
             File.WriteAllText(Path.Combine(configFolder, "DropOCR.xml"),
                 "<DropOCR><General><SendEMail>1</SendEMail></General><WebService><Url>" + server.BaseUrl +
                 "AutoOCRService2/</Url><Profile>PDF Searchable</Profile></WebService></DropOCR>");
+            // Both files are in the Drop folder before the start, so one pass takes them as one block.
+            string drop = Path.Combine(home, "DropOCR", "Drop");
+            Directory.CreateDirectory(drop);
+            File.WriteAllBytes(Path.Combine(drop, "a.pdf"), OcrServer.Engine.MakePdf("a"));
+            File.WriteAllBytes(Path.Combine(drop, "b.tif"), new byte[] { 73, 73, 42, 0 });
             ProcessStartInfo start = new ProcessStartInfo("mono", "DropOCR.exe");
             start.WorkingDirectory = AppDomain.CurrentDomain.BaseDirectory;
             start.UseShellExecute = false;
@@ -36,12 +42,9 @@ namespace DropOCR.Tests
             {
                 try
                 {
-                    string drop = Path.Combine(home, "DropOCR", "Drop");
-                    ServerFixture.WaitFor(() => Directory.Exists(drop));
-                    File.WriteAllBytes(Path.Combine(drop, "a.pdf"), OcrServer.Engine.MakePdf("a"));
-                    File.WriteAllBytes(Path.Combine(drop, "b.tif"), new byte[] { 73, 73, 42, 0 });
                     string mailFolder = Path.Combine(configFolder, "Mail");
-                    ServerFixture.WaitFor(() => Directory.Exists(mailFolder) && Directory.GetFiles(mailFolder, "*.eml").Length > 0, 60);
+                    // A mail is read once it is whole: its last MIME part is closed.
+                    ServerFixture.WaitFor(() => Directory.Exists(mailFolder) && Directory.GetFiles(mailFolder, "*.eml").Any(m => File.ReadAllText(m).TrimEnd().EndsWith("--")), 60);
                     string[] mails = Directory.GetFiles(mailFolder, "*.eml");
                     Assert.Single(mails);
                     string mail = File.ReadAllText(mails[0]);
@@ -64,7 +67,6 @@ namespace DropOCR.Tests
             domain.ExecuteAssembly(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "EMail", "DropOCREMail.exe"), new string[0]);
             domain.DoCallBack(BuildArguments);
             string config = (string)domain.GetData("config"), none = (string)domain.GetData("none");
-            AppDomain.Unload(domain);
 
             Assert.Contains(" /config", config);
             Assert.DoesNotContain("/FILES", config);
