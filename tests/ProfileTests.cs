@@ -9,13 +9,6 @@ namespace DropOCR.Tests
 {
     public class ProfileTests
     {
-        static string NewFolder()
-        {
-            string folder = Path.Combine(Path.GetTempPath(), "dropocr-test-" + Path.GetRandomFileName());
-            Directory.CreateDirectory(folder);
-            return folder;
-        }
-
         // A settings file whose overlay and cover page point at files through the ids of its files list.
         static string WriteGfi(string folder, string name, string overlay, string cover)
         {
@@ -31,7 +24,7 @@ namespace DropOCR.Tests
         [Fact]
         public void LoadListsNoneFirstThenTheProfilesFoundByNameInAnyCase()
         {
-            string folder = NewFolder();
+            string folder = ServerFixture.NewFolder();
             File.WriteAllText(Path.Combine(folder, "Legal.gfi"), "<GFI Description=\"legal\" />");
             File.WriteAllText(Path.Combine(folder, "Scan.gfi"), "<GFI Description=\"scan\" />");
             GFIList list = new GFIList();
@@ -47,7 +40,7 @@ namespace DropOCR.Tests
         [Fact]
         public void GfixRoundTripRestoresTheFilesAndPointsTheSettingsAtThem()
         {
-            string source = NewFolder();
+            string source = ServerFixture.NewFolder();
             string overlay = Path.Combine(source, "logo.pdf");
             string cover = Path.Combine(source, "cover.pdf");
             File.WriteAllBytes(overlay, new byte[] { 1, 2, 3 });
@@ -56,8 +49,8 @@ namespace DropOCR.Tests
             string gfix = Path.Combine(source, "Legal.gfix");
 
             GFIUtils.CreateGfixProfile(gfix, gfi);
-            string profiles = NewFolder();
-            string restored = GFIUtils.OpenGfixProfile(profiles, gfix, "Copy", NewFolder());
+            string profiles = ServerFixture.NewFolder();
+            string restored = GFIUtils.OpenGfixProfile(profiles, gfix, "Copy", ServerFixture.NewFolder());
 
             Assert.Equal(Path.Combine(profiles, "Copy.gfi"), restored);
             XmlDocument doc = new XmlDocument();
@@ -73,7 +66,7 @@ namespace DropOCR.Tests
         [Fact]
         public void CreateZipHoldsTheSettingsWithBareNamesAndTheInput()
         {
-            string folder = NewFolder();
+            string folder = ServerFixture.NewFolder();
             string overlay = Path.Combine(folder, "logo.pdf");
             File.WriteAllBytes(overlay, new byte[] { 9 });
             string gfi = Path.Combine(folder, "Legal.gfi");
@@ -97,7 +90,7 @@ namespace DropOCR.Tests
         [Fact]
         public void GetUniqueFilenamePicksTheLowestFreeNumberWhateverTheExtension()
         {
-            string folder = NewFolder();
+            string folder = ServerFixture.NewFolder();
             string wanted = Path.Combine(folder, "cover.pdf");
             Assert.Equal(wanted, GFIUtils.GetUniqueFilename(wanted, folder));
             File.WriteAllText(Path.Combine(folder, "cover.tif"), "");

@@ -28,7 +28,7 @@ namespace AppConfig
 
         protected ConfigSection AddSection(string name, bool visible, string description)
         {
-            ConfigSection section = new ConfigSection(name, visible, description);
+            ConfigSection section = new ConfigSection(name, description);
             sections.Add(section);
             return section;
         }
@@ -68,13 +68,11 @@ namespace AppConfig
         private readonly Dictionary<string, ConfigProperty> properties = new Dictionary<string, ConfigProperty>();
 
         public string Name { get; private set; }
-        public bool Visible { get; private set; }
         public string Description { get; private set; }
 
-        internal ConfigSection(string name, bool visible, string description)
+        internal ConfigSection(string name, string description)
         {
             Name = name;
-            Visible = visible;
             Description = description;
         }
 
