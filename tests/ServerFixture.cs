@@ -4,6 +4,7 @@ using System.Net;
 using System.Net.Sockets;
 using System.ServiceModel;
 using System.Threading;
+using System.Windows.Forms;
 using AutoOCRClient;
 using DropOCR;
 using Xunit;
@@ -29,12 +30,13 @@ namespace DropOCR.Tests
         }
 
         /// <summary>
-        /// Sets up DropOCR's Program as Main does, once: its config with fresh folders, the job
-        /// client connected to this server and started, and the block client.
+        /// Sets up DropOCR's Program as Main does, once: no WinForms context, its config with fresh
+        /// folders, the job client connected to this server and started, and the block client.
         /// </summary>
         public void StartProgram()
         {
             if (Program.JobsManager != null) return;
+            WindowsFormsSynchronizationContext.AutoInstall = false;
             DropOCRConfig config = new DropOCRConfig();
             string folder = NewFolder();
             Program.configFolder = folder;

@@ -48,6 +48,9 @@ namespace DropOCR
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            // The server calls run synchronously on the UI thread. Mono's HTTP client may post its
+            // completion to that thread's WinForms context, which never runs while the call waits.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
 
             System.Net.ServicePointManager.ServerCertificateValidationCallback = new System.Net.Security.RemoteCertificateValidationCallback(
                   RemoteCertValidation);
