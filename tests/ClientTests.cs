@@ -51,17 +51,43 @@ namespace DropOCR.Tests
             string folder = ServerFixture.NewFolder();
             client.LogFilePath = Path.Combine(folder, "log.txt");
             client.Start();
-            string txt = Path.Combine(folder, "notes.txt");
+            string txt = Path.Combine(folder, "notes.txt"), other = Path.Combine(folder, "other.txt");
             File.WriteAllText(txt, "text");
-            string errPath = Path.Combine(folder, "err", "notes.txt");
+            File.WriteAllText(other, "other");
+            string errPath = Path.Combine(folder, "err", "notes.txt"), takenPath = Path.Combine(folder, "taken.txt");
+            File.WriteAllText(takenPath, "taken");
             client.AddFile(txt, "notes.txt", Path.Combine(folder, "out", "notes.pdf"), errPath, "PDF Searchable", "", "");
+            client.AddFile(other, "other.txt", Path.Combine(folder, "out", "other.pdf"), takenPath, "PDF Searchable", "", "");
 
-            ServerFixture.WaitFor(() => client.GetErrorsCount() == 1 && client.GetJobs().Length == 0);
+            ServerFixture.WaitFor(() => client.GetErrorsCount() == 2 && client.GetJobs().Length == 0);
             Assert.True(File.Exists(errPath));
             Assert.False(File.Exists(txt));
+            // A failed input that can't be moved to a taken error path stays where it was.
+            Assert.Equal("other", File.ReadAllText(other));
             Assert.Contains("notes.txt", File.ReadAllText(client.LogFilePath));
             client.ClearErrors();
             Assert.Equal(0, client.GetErrorsCount());
+        }
+
+        [Theory]
+        [InlineData(Client.serviceTypes.autoOCR)]
+        [InlineData(Client.serviceTypes.fileConverter)]
+        public void CancelJobsReturnsOnceEveryJobIsDroppedAndLosesNoDocument(Client.serviceTypes type)
+        {
+            Client client = Connect(type);
+            client.Start();
+            string folder = ServerFixture.NewFolder();
+            for (int i = 0; i < 3; i++)
+            {
+                File.WriteAllBytes(Path.Combine(folder, i + ".pdf"), OcrServer.Engine.MakePdf("x"));
+                client.AddFile(Path.Combine(folder, i + ".pdf"), i + ".pdf", Path.Combine(folder, "out", i + ".pdf"), "", "PDF Searchable", "", "");
+            }
+            client.CancelJobs();
+            Assert.Empty(client.GetJobs());
+            for (int i = 0; i < 3; i++)
+            {
+                Assert.True(File.Exists(Path.Combine(folder, i + ".pdf")) || File.Exists(Path.Combine(folder, "out", i + ".pdf")));
+            }
         }
 
         [Fact]

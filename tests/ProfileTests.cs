@@ -1,12 +1,15 @@
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using System.Xml;
 using AutoOCRClient;
 using Xunit;
 
 namespace DropOCR.Tests
 {
+    [Collection("server")]
     public class ProfileTests
     {
         // A settings file whose overlay and cover page point at files through the ids of its files list.
@@ -35,6 +38,8 @@ namespace DropOCR.Tests
             GfiInfoItem item = list.GetFromName("LEGAL");
             Assert.Equal("legal", item.Description);
             Assert.Null(list.GetFromName("other"));
+            Assert.True(list.AddItem(new GfiInfoItem { Name = "New", FilePath = Path.Combine(folder, "New.gfi") }));
+            Assert.False(list.AddItem(new GfiInfoItem { Name = "Other", FilePath = Path.Combine(folder, "New.gfi") }));
         }
 
         [Fact]
@@ -61,6 +66,58 @@ namespace DropOCR.Tests
             Assert.Equal("logo.pdf", Path.GetFileName(newOverlay));
             Assert.Equal(new byte[] { 1, 2, 3 }, File.ReadAllBytes(newOverlay));
             Assert.Equal(new byte[] { 4, 5 }, File.ReadAllBytes(newCover));
+        }
+
+        [Fact]
+        public void SaveGfiForGfixGivesTheItemsFilesIdsThatTheArchiveCarries()
+        {
+            string source = ServerFixture.NewFolder();
+            string overlay = Path.Combine(source, "logo.pdf");
+            File.WriteAllBytes(overlay, new byte[] { 1, 2, 3 });
+            string gfi = Path.Combine(source, "Legal.gfi");
+            File.WriteAllText(gfi, "<GFI><underlay file=\"\" /><overlay file=\"" + overlay + "\" /><files /></GFI>");
+            GfiInfoItem item = new GfiInfoItem();
+            item.SetGfiFromPath(gfi);
+            string forGfix = Path.Combine(source, "ForGfix.gfi"), gfix = Path.Combine(source, "Legal.gfix");
+
+            GFIUtils.SaveGfiForGfix(forGfix, item, source);
+            GFIUtils.CreateGfixProfile(gfix, forGfix);
+            string restored = GFIUtils.OpenGfixProfile(ServerFixture.NewFolder(), gfix, "Copy", ServerFixture.NewFolder());
+
+            XmlDocument doc = new XmlDocument();
+            doc.Load(restored);
+            Assert.Equal(new byte[] { 1, 2, 3 }, File.ReadAllBytes(doc.DocumentElement["overlay"].GetAttribute("file")));
+        }
+
+        [Fact]
+        public void OpenGfixWithUniqueNamesLeavesAnExistingTocTemplateAlone()
+        {
+            string source = ServerFixture.NewFolder(), templates = ServerFixture.NewFolder();
+            Directory.CreateDirectory(Path.Combine(source, "t"));
+            File.WriteAllText(Path.Combine(source, "Report.toc"), "overlay");
+            File.WriteAllText(Path.Combine(source, "t", "Report.toc"), "template");
+            File.WriteAllText(Path.Combine(templates, "Report.toc"), "existing");
+            string gfi = WriteGfi(source, "Legal", Path.Combine(source, "Report.toc"), "");
+            File.WriteAllText(gfi, File.ReadAllText(gfi).Replace("TocTemplate=\"\"", "TocTemplate=\"8\"").Replace("</files>", "<file id=\"8\" path=\"" + Path.Combine(source, "t", "Report.toc") + "\" /></files>"));
+            string gfix = Path.Combine(source, "Legal.gfix");
+            GFIUtils.CreateGfixProfile(gfix, gfi);
+
+            // The two files share a name, so the question comes up: take new unique names.
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                CustomAsk ask = Application.OpenForms.OfType<CustomAsk>().FirstOrDefault();
+                if (ask != null) ((Button)typeof(CustomAsk).GetField("btnAnswer2", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(ask)).PerformClick();
+            };
+            timer.Start();
+            string restored = GFIUtils.OpenGfixProfile(ServerFixture.NewFolder(), gfix, "Copy", templates);
+            timer.Dispose();
+
+            XmlDocument doc = new XmlDocument();
+            doc.Load(restored);
+            Assert.Equal("Report (1)", doc.DocumentElement["TOC"].GetAttribute("TocTemplate"));
+            Assert.Equal("template", File.ReadAllText(Path.Combine(templates, "Report (1).toc")));
+            Assert.Equal("existing", File.ReadAllText(Path.Combine(templates, "Report.toc")));
         }
 
         [Fact]

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Reflection;
+using System.ServiceModel;
 using System.Windows.Forms;
 using NETCommon.App;
 using NETCommon.Shell;
@@ -85,13 +86,27 @@ namespace DropOCR.Tests
         {
             server.StartProgram();
             Program.profilesAutoOCR.Clear();
+            string none = Path.Combine(ServerFixture.NewFolder(), "none.txt"), emptyUrl = ServerFixture.FreeUrl();
+            File.WriteAllText(none, "");
+            ServiceHost[] empty = OcrServer.Program.Start(emptyUrl, 1000, none);
             using (ConfigForm form = new ConfigForm())
             {
-                Control(form, "txtURL").Text = server.BaseUrl + "AutoOCRService2/";
                 Control(form, "txtUserName").Text = "user";
                 Control(form, "txtPassword").Text = "secret";
-                typeof(ConfigForm).GetMethod("btnRefreshProfiles_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+                Action<string> refresh = url =>
+                {
+                    Control(form, "txtURL").Text = url + "AutoOCRService2/";
+                    typeof(ConfigForm).GetMethod("btnRefreshProfiles_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+                };
+                refresh(server.BaseUrl);
+                // A server with no profiles leaves none of the old ones to choose or save.
+                refresh(emptyUrl);
+                Assert.Empty(((ComboBox)Control(form, "cmbProfile")).Items);
+                Assert.Equal("", Program.Config.Profile);
+                refresh(server.BaseUrl);
             }
+            foreach (ServiceHost host in empty) host.Close();
+            Program.Config.Profile = "PDF Searchable";
             Assert.Contains("PDF Searchable", Program.profilesAutoOCR);
             Assert.Equal("secret", Program.Config.Password);
         }

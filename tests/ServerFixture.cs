@@ -21,12 +21,17 @@ namespace DropOCR.Tests
 
         public ServerFixture()
         {
+            BaseUrl = FreeUrl();
+            hosts = OcrServer.Program.Start(BaseUrl, 1000, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "profiles.txt"));
+        }
+
+        public static string FreeUrl()
+        {
             TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
             int port = ((IPEndPoint)listener.LocalEndpoint).Port;
             listener.Stop();
-            BaseUrl = "http://127.0.0.1:" + port + "/";
-            hosts = OcrServer.Program.Start(BaseUrl, 1000, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "profiles.txt"));
+            return "http://127.0.0.1:" + port + "/";
         }
 
         /// <summary>

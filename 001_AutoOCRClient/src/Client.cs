@@ -54,6 +54,8 @@ namespace AutoOCRClient
 
         private FileConverterProService2Client fileConverterClient = null;
 
+        private readonly object clientLock = new object();
+
         /// <summary>
         /// trabajos por realizar
         /// </summary>
@@ -139,11 +141,11 @@ namespace AutoOCRClient
                     }
                     string err;
                     this.clientOCR = this.GetServiceAutoOCR(crtUrl, crtUser, crtPsw, out err);
-                    // If err is non-empty, the crt* fields already hold the new values. A later
-                    // call will then not retry and will return the null client, which the worker
-                    // treats as "wait one second".
+                    // If err is non-empty, crtUrl is cleared so that a later call builds the
+                    // client again instead of returning the null one.
                     if (err.Length > 0)
                     {
+                        crtUrl = null;
                         throw new Exception(err);
                     }
                 }
@@ -168,6 +170,7 @@ namespace AutoOCRClient
                     this.clientFileConverter = GetServiceFileConverter(crtUrl, crtUser, crtPsw, out err);
                     if (err.Length > 0)
                     {
+                        crtUrl = null;
                         throw new Exception(err);
                     }
                 }
@@ -194,12 +197,12 @@ namespace AutoOCRClient
         }
 
         /// <summary>
-        /// Locking on the client object itself means that while the client is being replaced, a
-        /// waiting thread can hold a lock on the old instance.
+        /// One lock object, not the client that may be replaced inside it, guards the clients that
+        /// GetStatus and CancelJobID use.
         /// </summary>
         private void CancelJobIDAutoOCR(string jobID)
         {
-            lock (this.autoOCRClient)
+            lock (this.clientLock)
             {
                 try
                 {
@@ -222,7 +225,7 @@ namespace AutoOCRClient
 
         private void CancelJobIDFileConverter(string jobID)
         {
-            lock (this.clientFileConverter)
+            lock (this.clientLock)
             {
                 try
                 {
@@ -262,7 +265,7 @@ namespace AutoOCRClient
                 return 0;
             }
             int jobStatus = 0;
-            lock (this.autoOCRClient)
+            lock (this.clientLock)
             {
                 try
                 {
@@ -297,7 +300,7 @@ namespace AutoOCRClient
                 return 0;
             }
             int jobStatus = 0;
-            lock (this.clientFileConverter)
+            lock (this.clientLock)
             {
                 try
                 {
@@ -460,10 +463,10 @@ namespace AutoOCRClient
                             {
                                 f.fileJob.Abort();
                                 AddLogLine(f.Error);
-                                // MoveErrorFile may move the input, so the Delete that follows
-                                // removes it only if it is still in place.
+                                // MoveErrorFile moves the input to the error path, or deletes
+                                // it when there is none. An input it could not move stays.
                                 this.MoveErrorFile(f);
-                                File.Delete(f.InputFilePath);
+                                if (string.IsNullOrEmpty(f.fileJob.ErrorFilePath)) File.Delete(f.InputFilePath);
                                 DeleteJob(f);
                                 FlushLog();
                             }
@@ -603,7 +606,7 @@ namespace AutoOCRClient
                                 f.fileJob.Abort();
                                 AddLogLine(f.Error);
                                 this.MoveErrorFile(f);
-                                File.Delete(f.InputFilePath);
+                                if (string.IsNullOrEmpty(f.fileJob.ErrorFilePath)) File.Delete(f.InputFilePath);
                                 DeleteJob(f);
                                 FlushLog();
                             }
@@ -851,8 +854,8 @@ namespace AutoOCRClient
                         client.Endpoint.Address = new System.ServiceModel.EndpointAddress(url);
                         // The three TimeSpan arguments are hours, minutes and seconds taken from
                         // the minute count. With the default of 10 this gives 0 h, 10 min and 0 s.
-                        // With 125 it gives 2 h, 5 min and 2 s.
-                        TimeSpan t = new TimeSpan(this.timeout / 60, this.timeout % 60, (this.timeout / 60) % 60);
+                        // With 125 it gives 2 h, 5 min and 0 s.
+                        TimeSpan t = new TimeSpan(this.timeout / 60, this.timeout % 60, 0);
                         client.Endpoint.Binding.SendTimeout = t;
                         client.Endpoint.Binding.ReceiveTimeout = t;
 
@@ -903,7 +906,7 @@ namespace AutoOCRClient
 
                 client = new AutoOCRService2Client(endPoint);
                 client.Endpoint.Address = new System.ServiceModel.EndpointAddress(url);
-                TimeSpan t = new TimeSpan(this.timeout / 60, this.timeout % 60, (this.timeout / 60) % 60);
+                TimeSpan t = new TimeSpan(this.timeout / 60, this.timeout % 60, 0);
                 client.Endpoint.Binding.SendTimeout = t;
                 client.Endpoint.Binding.ReceiveTimeout = t;
                 if (userPass == true)
@@ -942,7 +945,7 @@ namespace AutoOCRClient
 
                         client = new FileConverterProService2Client(endPoint);
                         client.Endpoint.Address = new System.ServiceModel.EndpointAddress(url);
-                        TimeSpan t = new TimeSpan(this.timeout / 60, this.timeout % 60, (this.timeout / 60) % 60);
+                        TimeSpan t = new TimeSpan(this.timeout / 60, this.timeout % 60, 0);
                         client.Endpoint.Binding.SendTimeout = t;
                         client.Endpoint.Binding.ReceiveTimeout = t;
 
@@ -990,7 +993,7 @@ namespace AutoOCRClient
 
                 client = new FileConverterProService2Client(endPoint);
                 client.Endpoint.Address = new System.ServiceModel.EndpointAddress(url);
-                TimeSpan t = new TimeSpan(this.timeout / 60, this.timeout % 60, (this.timeout / 60) % 60);
+                TimeSpan t = new TimeSpan(this.timeout / 60, this.timeout % 60, 0);
                 client.Endpoint.Binding.SendTimeout = t;
                 client.Endpoint.Binding.ReceiveTimeout = t;
                 if (userPass == true)
@@ -1148,7 +1151,9 @@ namespace AutoOCRClient
                     int index = rnd.Next(0, jobs.Count);
                     ClientJob file = jobs[index];
 
-                    if (file.Status == JobStatus.error)
+                    // A job that its own upload or download thread put in error is handed out once
+                    // that thread has ended, so that a worker moves it to its error path.
+                    if (file.Status == JobStatus.error && file.fileJob.IsBusy())
                     {
                         continue;
                     }
@@ -1335,7 +1340,8 @@ namespace AutoOCRClient
         /// </summary>
         public void CancelJobs()
         {
-            // cancelling and the per-job flags tell the workers to drop jobs. CancelledChanged
+            // cancelling and the per-job flags tell the workers to drop jobs, and each job is
+            // waited for until a worker has cancelled it or it has left the list. CancelledChanged
             // lets the UI follow the state.
             this.cancelling = true;
             if (CancelledChanged != null) CancelledChanged(true);
@@ -1355,17 +1361,17 @@ namespace AutoOCRClient
                 }
                 foreach (ClientJob file in list)
                 {
-                    while (file.fileJob.Cancelled == true)
+                    while (file.fileJob.Cancelled == false && jobs.Contains(file))
                     {
                         Thread.Sleep(100);
                     }
                 }
                 
                 // Outputs already downloaded are deleted, so a cancel leaves no partial result
-                // set.
+                // set. A job that finished meanwhile has lost its input, so its output stays.
                 foreach (ClientJob file in list)
                 {
-                    if (file.Status == JobStatus.downloaded)
+                    if (file.Status == JobStatus.downloaded && File.Exists(file.InputFilePath))
                     {
                         try
                         {
@@ -1406,7 +1412,8 @@ namespace AutoOCRClient
                 }
             }
             // With an empty list, Stop finishes at once and resets its flags. Otherwise it waits
-            // for a worker to set stopped.
+            // for each job to be cancelled or to leave the list, as CancelJobs does, and then for a
+            // worker to set stopped.
             if (list.Count == 0)
             {
                 this.stopped = true;
@@ -1423,7 +1430,7 @@ namespace AutoOCRClient
                     }
                     foreach (ClientJob file in list)
                     {
-                        while (file.fileJob.Cancelled == true)
+                        while (file.fileJob.Cancelled == false && jobs.Contains(file))
                         {
                             Thread.Sleep(100);
                         }
@@ -1431,7 +1438,7 @@ namespace AutoOCRClient
 
                     foreach (ClientJob file in list)
                     {
-                        if (file.Status == JobStatus.downloaded)
+                        if (file.Status == JobStatus.downloaded && File.Exists(file.InputFilePath))
                         {
                             try
                             {

@@ -125,10 +125,10 @@ namespace AutoOCRClient
             string ext = Path.GetExtension(inputFilePath);
             ext = ext.Trim(new char[] { '.' });
             // An input that is itself a zip gets a different folder name inside the temporary
-            // archive than plain files do.
+            // archive than plain files do: "a.zip" becomes "a_SourceForZip".
             if(ext.ToLower() == "zip")
             {
-                folderName = Path.GetFileNameWithoutExtension(inputFilePath + "_SourceForZip");
+                folderName = Path.GetFileNameWithoutExtension(inputFilePath) + "_SourceForZip";
             }
             GFIUtils.CreateZip(inputFilePathGfi, gfiFilePath, inputFilePath, folderName, outputFilePath, tocTemplateFolder);
         }

@@ -126,14 +126,15 @@ namespace AutoOCRClient
         }
 
 
-        // Add the item unless its name or path is already in the list.
+        // Add the item unless its name or path is already in the list. The "none" entry has no
+        // path to compare.
         public Boolean AddItem(GfiInfoItem item)
         {
             if (items == null) items = new List<GfiInfoItem>();
             foreach (GfiInfoItem itm in items)
             {
                 if (itm.ToString().ToLower() == item.ToString().ToLower()) return false;
-                if (Path.GetFullPath(itm.FilePath) == Path.GetFullPath(item.FilePath)) return false;
+                if (!String.IsNullOrEmpty(itm.FilePath) && Path.GetFullPath(itm.FilePath) == Path.GetFullPath(item.FilePath)) return false;
             }
             items.Add(item);
             return true;

@@ -43,9 +43,9 @@ namespace AutoOCRClient
                 }
                 if (Directory.Exists(gfiComponentDirectory))
                 {
-                    // The archive is opened for reading and writing, but only its central
-                    // directory is read and entries are extracted.
-                    zip = ZipStorer.Open(GfixProfilePath, FileAccess.ReadWrite);
+                    // The archive is opened for reading only: its central directory is read and
+                    // entries are extracted.
+                    zip = ZipStorer.Open(GfixProfilePath, FileAccess.Read);
                     List<ZipStorer.ZipFileEntry> dir = zip.ReadCentralDir();
                     foreach (ZipStorer.ZipFileEntry entry in dir)
                     {
@@ -174,6 +174,7 @@ namespace AutoOCRClient
                                         {
                                             finalFilePath = Path.Combine(Path.GetDirectoryName(newGfiFilePath), newName, GFI_COMPONENT_NAME, tocTemplateID + Path.GetExtension(fileElement.Attributes["path"].Value));
                                             finalPath = Path.Combine(TocTemplateFolder, fileElement.Attributes["path"].Value);
+                                            if (!copyFile) finalPath = GetUniqueFilename(finalPath, TocTemplateFolder);
                                             finalBaseFolder = TocTemplateFolder;
                                             // The TOC setting stores only the template name
                                             // without folder or extension, for example "Report"
@@ -387,8 +388,10 @@ namespace AutoOCRClient
             {
                 XmlDocument gfiDoc = new XmlDocument();
                 
-                XmlElement rootNode = gfiDoc.CreateElement("pms");
+                // The item's own settings are copied, and a files list they hold is replaced below.
+                XmlElement rootNode = (XmlElement)gfiDoc.ImportNode(gfiItem.GetGfiSettings(), true);
                 gfiDoc.AppendChild(rootNode);
+                if (rootNode["files"] != null) rootNode.RemoveChild(rootNode["files"]);
 
                 XmlElement filesNode = gfiDoc.CreateElement("files");
                 rootNode.AppendChild(filesNode);
@@ -755,7 +758,8 @@ namespace AutoOCRClient
 
                     // The rewritten settings go to a temporary copy, so the caller's settings file
                     // keeps its full paths. The copy is stored under the caller's file name.
-                    string tempGfiPath = Path.ChangeExtension(Path.GetTempFileName(), ".gfi");
+                    string tempFilePath = Path.GetTempFileName();
+                    string tempGfiPath = Path.ChangeExtension(tempFilePath, ".gfi");
                     gfiDoc.Save(tempGfiPath);
                     if (File.Exists(tempGfiPath))
                     {
@@ -763,6 +767,7 @@ namespace AutoOCRClient
                         try
                         {
                             File.Delete(tempGfiPath);
+                            File.Delete(tempFilePath);
                         }
                         catch { }
                     }
@@ -834,11 +839,12 @@ namespace AutoOCRClient
 
         /// <summary>
         /// Closing from the title bar counts as Answer1 with OK. OpenGfixProfile therefore
-        /// overwrites unless the second button is pressed.
+        /// overwrites unless the second button is pressed. A button's answer is kept, since Mono
+        /// reports its close as UserClosing too.
         /// </summary>
         private void CustomAsk_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if (e.CloseReason == CloseReason.UserClosing)
+            if (e.CloseReason == CloseReason.UserClosing && DialogResult != DialogResult.OK)
             {
                 Ans = Answer.Answer1;
                 DialogResult = DialogResult.OK;

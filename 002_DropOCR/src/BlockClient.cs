@@ -198,6 +198,8 @@ namespace DropOCR
                     }
                     catch (Exception)
                     {
+                        // A block whose step failed is put in error, so a later pick removes it.
+                        if (actFiles != null) actFiles.Status = blockStatus.error;
                     }
                 }
                 catch
@@ -250,8 +252,8 @@ namespace DropOCR
                     }
 
                     // Setting Working under the lock claims the block, so no other worker takes it
-                    // at the same time.
-                    if (nextFiles.Status != blockStatus.error && nextFiles.Working == false)
+                    // at the same time. A block in error is handed out too, so that Work removes it.
+                    if (nextFiles.Working == false)
                     {
                         nextFiles.Working = true;
                         return nextFiles;

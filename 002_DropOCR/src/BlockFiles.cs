@@ -95,7 +95,7 @@ namespace DropOCR
 
         /// <summary>
         /// With several files, the name is cut at its last underscore, so "invoice_003.pdf" gives
-        /// "invoice.zip". With no underscore, or one only at index 0, nothing is appended.
+        /// "invoice.zip". With no underscore, or one only at index 0, the whole name is kept.
         /// </summary>
         public string SetZipName(string filePath, bool bMultipleFiles)
         {
@@ -107,8 +107,8 @@ namespace DropOCR
                 if (ind > 0)
                 {
                     zipName = zipName.Substring(0, ind);
-                    zipName += ".zip";
                 }
+                zipName += ".zip";
             }
             else
             {
@@ -188,8 +188,7 @@ namespace DropOCR
         }
 
         /// <summary>
-        /// True from ProcessUpload until workingThread is cleared at the end of a completed
-        /// EmailBlock.
+        /// True from ProcessUpload until workingThread is cleared at the end of EmailBlock.
         /// </summary>
         public bool IsBusy()
         {
@@ -298,21 +297,24 @@ namespace DropOCR
                     // emailed.
                     if (emArgs.Trim().Length > 0)
                     {
-                        Process pr = new Process();
-                        pr.StartInfo.FileName = emPath;
-                        pr.StartInfo.Arguments = emArgs;
-                        pr.Start();
-                        // This email thread blocks until the mail program exits. Emailed is set
-                        // only afterwards.
-                        pr.WaitForExit();
-                        pr.Dispose();
+                        using (Process pr = new Process())
+                        {
+                            pr.StartInfo.FileName = emPath;
+                            pr.StartInfo.Arguments = emArgs;
+                            pr.Start();
+                            // This email thread blocks until the mail program exits. Emailed is set
+                            // only afterwards.
+                            pr.WaitForExit();
+                        }
                     }
                 }
                 catch (Exception exc)
                 {
-                    // On this path the status stays emailing, which none of the worker checks act
-                    // on, so the block remains in the list.
+                    // On this path the block is put in error and freed, so a worker removes it.
                     MessageBox.Show(exc.Message);
+                    workingThread = null;
+                    Working = false;
+                    Status = blockStatus.error;
                     return;
                 }
 

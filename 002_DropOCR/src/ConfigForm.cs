@@ -205,15 +205,15 @@ namespace DropOCR
       AutoOCRClient.Client autoClient = new AutoOCRClient.Client(AutoOCRClient.Client.serviceTypes.autoOCR);
       // A throw-away client tests the credentials first. Config and JobsManager are updated only
       // after it succeeds. On failure, nothing is changed and focus returns to the URL box.
-      if (autoClient.Connect(txtURL.Text.Trim(), txtUserName.Text.Trim(), txtPassword.Text.Trim()))
+      if (autoClient.Connect(txtURL.Text.Trim(), txtUserName.Text.Trim(), txtPassword.Text))
       {
         // These values are held in memory only. Program.Config.Save is called only from
         // btnOK_Click.
         Program.Config.Url = txtURL.Text.Trim();
         Program.Config.UserName = txtUserName.Text.Trim();
-        Program.Config.Password = txtPassword.Text.Trim();
+        Program.Config.Password = txtPassword.Text;
 
-        Program.JobsManager.Connect(txtURL.Text.Trim(), txtUserName.Text.Trim(), txtPassword.Text.Trim());
+        Program.JobsManager.Connect(txtURL.Text.Trim(), txtUserName.Text.Trim(), txtPassword.Text);
       }
       else
       {
@@ -227,9 +227,11 @@ namespace DropOCR
       Program.CleanProfiles();
       Program.GetProfiles(true);
 
-      // If the server reports no profiles, the server statistics are skipped too.
+      // If the server reports no profiles, the old ones and the stored profile are cleared, and
+      // the server statistics are skipped.
       if (Program.profilesAutoOCR.Count == 0)
       {
+        AddProfilesFileConvert("");
         cmbProfile.Text = "";
         return;
       }

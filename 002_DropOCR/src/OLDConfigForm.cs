@@ -93,12 +93,12 @@ namespace DropOCR
             AutoOCRClient.Client c = new AutoOCRClient.Client(AutoOCRClient.Client.serviceTypes.autoOCR);
             // A separate client tests the credentials first. Config and the shared jobs manager
             // change only after this test succeeds.
-            if (c.Connect(this.txtURL.Text.Trim(), this.txtUserName.Text.Trim(), this.txtPassword.Text.Trim()))
+            if (c.Connect(this.txtURL.Text.Trim(), this.txtUserName.Text.Trim(), this.txtPassword.Text))
             {
                 Program.Config.Url = this.txtURL.Text.Trim();
                 Program.Config.UserName = this.txtUserName.Text.Trim();
-                Program.Config.Password = this.txtPassword.Text.Trim();
-                Program.JobsManager.Connect(this.txtURL.Text.Trim(), this.txtUserName.Text.Trim(), this.txtPassword.Text.Trim());
+                Program.Config.Password = this.txtPassword.Text;
+                Program.JobsManager.Connect(this.txtURL.Text.Trim(), this.txtUserName.Text.Trim(), this.txtPassword.Text);
             }
             else
             {
@@ -113,6 +113,7 @@ namespace DropOCR
             Program.GetProfiles(true);
             if (Program.profilesAutoOCR.Count == 0)
             {
+                cmbProfile.Items.Clear();
                 cmbProfile.Text = "";
                 return;
             }
@@ -141,12 +142,12 @@ namespace DropOCR
                 return;
 
             AutoOCRClient.Client c = new AutoOCRClient.Client(AutoOCRClient.Client.serviceTypes.autoOCR);
-            if (c.Connect(this.txtURL.Text.Trim(), this.txtUserName.Text.Trim(), this.txtPassword.Text.Trim()))
+            if (c.Connect(this.txtURL.Text.Trim(), this.txtUserName.Text.Trim(), this.txtPassword.Text))
             {
                 Program.Config.Url = this.txtURL.Text.Trim();
                 Program.Config.UserName = this.txtUserName.Text.Trim();
-                Program.Config.Password = this.txtPassword.Text.Trim();
-                Program.JobsManager.Connect(this.txtURL.Text.Trim(), this.txtUserName.Text.Trim(), this.txtPassword.Text.Trim());
+                Program.Config.Password = this.txtPassword.Text;
+                Program.JobsManager.Connect(this.txtURL.Text.Trim(), this.txtUserName.Text.Trim(), this.txtPassword.Text);
             }
             else
             {
@@ -160,7 +161,7 @@ namespace DropOCR
             // snapshot.
             Program.Config.Url = this.txtURL.Text.Trim();
             Program.Config.UserName = this.txtUserName.Text.Trim();
-            Program.Config.Password = this.txtPassword.Text.Trim();
+            Program.Config.Password = this.txtPassword.Text;
             Program.Config.Profile = this.cmbProfile.Text;
             Program.Config.OutputFolder = this.txtOutputFolder.Text.Trim();
             Program.Config.ErrorFolder = this.txtErrorFolder.Text.Trim();
