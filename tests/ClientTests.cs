@@ -22,6 +22,20 @@ namespace DropOCR.Tests
             return client;
         }
 
+        // Starts the client and queues 0.pdf, 1.pdf and 2.pdf of a new folder, with outputs in its "out".
+        static string StartWithThreeJobs(Client client)
+        {
+            client.Start();
+            string folder = ServerFixture.NewFolder();
+            for (int i = 0; i < 3; i++)
+            {
+                string file = Path.Combine(folder, i + ".pdf");
+                File.WriteAllBytes(file, OcrServer.Engine.MakePdf("x"));
+                client.AddFile(file, i + ".pdf", Path.Combine(folder, "out", i + ".pdf"), "", "PDF Searchable", "", "");
+            }
+            return folder;
+        }
+
         [Theory]
         [InlineData(Client.serviceTypes.autoOCR)]
         [InlineData(Client.serviceTypes.fileConverter)]
@@ -75,13 +89,7 @@ namespace DropOCR.Tests
         public void CancelJobsReturnsOnceEveryJobIsDroppedAndLosesNoDocument(Client.serviceTypes type)
         {
             Client client = Connect(type);
-            client.Start();
-            string folder = ServerFixture.NewFolder();
-            for (int i = 0; i < 3; i++)
-            {
-                File.WriteAllBytes(Path.Combine(folder, i + ".pdf"), OcrServer.Engine.MakePdf("x"));
-                client.AddFile(Path.Combine(folder, i + ".pdf"), i + ".pdf", Path.Combine(folder, "out", i + ".pdf"), "", "PDF Searchable", "", "");
-            }
+            string folder = StartWithThreeJobs(client);
             client.CancelJobs();
             Assert.Empty(client.GetJobs());
             for (int i = 0; i < 3; i++)
@@ -107,14 +115,7 @@ namespace DropOCR.Tests
         public void StopReturnsWithJobsStillQueued()
         {
             Client client = Connect(Client.serviceTypes.autoOCR);
-            client.Start();
-            string folder = ServerFixture.NewFolder();
-            for (int i = 0; i < 3; i++)
-            {
-                string file = Path.Combine(folder, i + ".pdf");
-                File.WriteAllBytes(file, OcrServer.Engine.MakePdf("x"));
-                client.AddFile(file, i + ".pdf", Path.Combine(folder, "out", i + ".pdf"), "", "PDF Searchable", "", "");
-            }
+            StartWithThreeJobs(client);
             client.Stop();
             Assert.Empty(client.GetJobs());
         }
