@@ -17,4 +17,4 @@ if [ ! -f "$config" ]; then
   mkdir -p "$(dirname "$config")"
   printf '<DropOCR><WebService><Url>%sAutoOCRService2/</Url><Profile>PDF Searchable</Profile></WebService></DropOCR>\n' "$url" > "$config"
 fi
-exec mono 002_DropOCR/src/bin/Debug/net48/DropOCR.exe "$@"
+exec mono DropOCR/bin/Debug/net48/DropOCR.exe "$@"
