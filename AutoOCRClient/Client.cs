@@ -86,7 +86,7 @@ namespace AutoOCRClient
             this.serviceType = serviceType;
             // Five background threads share this instance. All of them run Work, so they all poll
             // the same job list. Being background threads, they do not keep the process alive.
-            for (int i = 0; i < 5; i++)
+            for (int i = 0; i < threads.Length; i++)
             {
                 threads[i] = new Thread(Work);
                 threads[i].IsBackground = true;

@@ -106,7 +106,6 @@ namespace AutoOCRClient
             // "C:\in\scan.pdf" becomes "%TEMP%\scan.zip", so two inputs that differ only in
             // extension share this path.
             inputFilePathGfi = Path.GetTempPath() + Path.GetFileNameWithoutExtension(inputFilePath) + ".zip";
-            string folderNameInZip = Path.GetFileName(inputFilePath);
 
             // A leftover archive from an earlier job with the same base name is removed first. If
             // the delete fails, that is ignored and CreateZip has to cope with the existing file.
@@ -315,7 +314,7 @@ namespace AutoOCRClient
                 }
                 // The service may accept the file and still report no pages. That case counts as
                 // an upload failure, so the job id is not stored and the retry counter advances.
-                int pg = (int)resultOCR.PageCount;
+                int pg = resultOCR.PageCount;
                 if (pg <= 0)
                 {
                     throw new Exception(AutoOCRClient.Properties.Resources.ERR_PRC_FILE + ": " + inputFileName + " >> " + AutoOCRClient.Properties.Resources.ERR_UPLOAD_PG0);
@@ -396,7 +395,7 @@ namespace AutoOCRClient
                 {
                     throw new Exception(AutoOCRClient.Properties.Resources.ERR_PRC_FILE + ": " + inputFileName + " >> " + AutoOCRClient.Properties.Resources.ERR_UPLOAD);
                 }
-                int pg = (int)resultFileConverter.PageCount;
+                int pg = resultFileConverter.PageCount;
                 if (pg <= 0)
                 {
                     throw new Exception(AutoOCRClient.Properties.Resources.ERR_PRC_FILE + ": " + inputFileName + " >> " + AutoOCRClient.Properties.Resources.ERR_UPLOAD_PG0);
