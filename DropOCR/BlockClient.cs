@@ -16,9 +16,8 @@ namespace DropOCR
     {
         public BlockClient()
         {
-            // The count of 5 must match the size of the threads array. The threads are only
-            // started by Start.
-            for (int i = 0; i < 5; i++ )
+            // The threads are only started by Start.
+            for (int i = 0; i < threads.Length; i++ )
             {
                 threads[i] = new Thread(new ParameterizedThreadStart(Work));
                 threads[i].IsBackground = true;

@@ -45,7 +45,6 @@ namespace DropOCR
             if (files.Count == 0)
                 return false;
 
-            bool fin = true;
             foreach (InputJobFiles ijf in files)
             {
                 if (File.Exists(ijf.outputPath) == false)
@@ -57,7 +56,7 @@ namespace DropOCR
                 }   
             }
 
-            return fin;
+            return true;
         }
 
         public int FilesCount()
@@ -259,10 +258,10 @@ namespace DropOCR
         {
             Working = true;
 
-            string fsds  = "EmailBlock for if(files.Count = " + files.Count.ToString() + 
+            string info = "EmailBlock for if(files.Count = " + files.Count.ToString() + 
                 " AND Status = " + Status.ToString();
 
-            debugProg(fsds);
+            debugProg(info);
 
             if (files.Count == 0)
             {

@@ -87,7 +87,7 @@ namespace DropOCR
     private System.Windows.Forms.ToolStripMenuItem tsmiAttCount5;
     private System.Windows.Forms.ToolStripMenuItem tsmiAttNames5;
     private System.Windows.Forms.Label lblGfiFolder;
-    private System.Windows.Forms.Button btnOprnGfiFolder;
+    private System.Windows.Forms.Button btnOpenGfiFolder;
     private System.Windows.Forms.TextBox txtGfiFolder;
     private System.Windows.Forms.Button btnGfiFolder;
     private System.Windows.Forms.ToolStripButton toolStripButtonTest;
@@ -163,7 +163,7 @@ namespace DropOCR
 
         // The match ignores case. If two entries differ only in case, the later one stays
         // selected.
-        if (profile.ToString().ToLower() == profileToSelect.ToLower())
+        if (profile.ToLower() == profileToSelect.ToLower())
         {
           cmbProfile.SelectedIndex = i;
           cmbProfile.Enabled = true;
@@ -363,7 +363,7 @@ namespace DropOCR
       {
         foreach (Language l in Program.languages)
         {
-          Int32 i = cmbLang.Items.Add(l);
+          cmbLang.Items.Add(l);
         }
 
         // The stored language is an index into cmbLang, not an id. It is applied only when it is
@@ -437,7 +437,7 @@ namespace DropOCR
       ConnectAndRefresh(false);
     }
 
-    private void btnOprnGfiFolder_Click(object sender, EventArgs e)
+    private void btnOpenGfiFolder_Click(object sender, EventArgs e)
     {
         Program.OpenFolder(txtGfiFolder.Text.Trim());
     }
@@ -552,7 +552,7 @@ namespace DropOCR
 			this.btSendEMail = new System.Windows.Forms.Button();
 			this.btnRefreshProfiles = new System.Windows.Forms.Button();
 			this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
-			this.btnOprnGfiFolder = new System.Windows.Forms.Button();
+			this.btnOpenGfiFolder = new System.Windows.Forms.Button();
 			this.lblMin = new System.Windows.Forms.Label();
 			this.tabPages = new System.Windows.Forms.TabControl();
 			this.tabFolders = new System.Windows.Forms.TabPage();
@@ -851,14 +851,14 @@ namespace DropOCR
 			this.btnRefreshProfiles.UseVisualStyleBackColor = true;
 			this.btnRefreshProfiles.Click += new System.EventHandler(this.btnRefreshProfiles_Click);
 			// 
-			// btnOprnGfiFolder
+			// btnOpenGfiFolder
 			// 
-			this.btnOprnGfiFolder.Image = global::DropOCR.Properties.Resources.folder_open;
-			resources.ApplyResources(this.btnOprnGfiFolder, "btnOprnGfiFolder");
-			this.btnOprnGfiFolder.Name = "btnOprnGfiFolder";
-			this.toolTip1.SetToolTip(this.btnOprnGfiFolder, resources.GetString("btnOprnGfiFolder.ToolTip"));
-			this.btnOprnGfiFolder.UseVisualStyleBackColor = true;
-			this.btnOprnGfiFolder.Click += new System.EventHandler(this.btnOprnGfiFolder_Click);
+			this.btnOpenGfiFolder.Image = global::DropOCR.Properties.Resources.folder_open;
+			resources.ApplyResources(this.btnOpenGfiFolder, "btnOpenGfiFolder");
+			this.btnOpenGfiFolder.Name = "btnOpenGfiFolder";
+			this.toolTip1.SetToolTip(this.btnOpenGfiFolder, resources.GetString("btnOpenGfiFolder.ToolTip"));
+			this.btnOpenGfiFolder.UseVisualStyleBackColor = true;
+			this.btnOpenGfiFolder.Click += new System.EventHandler(this.btnOpenGfiFolder_Click);
 			// 
 			// lblMin
 			// 
@@ -878,7 +878,7 @@ namespace DropOCR
 			this.tabFolders.Controls.Add(this.btSendEMail);
 			this.tabFolders.Controls.Add(this.cmbLang);
 			this.tabFolders.Controls.Add(this.lblGfiFolder);
-			this.tabFolders.Controls.Add(this.btnOprnGfiFolder);
+			this.tabFolders.Controls.Add(this.btnOpenGfiFolder);
 			this.tabFolders.Controls.Add(this.cbSendEMail);
 			this.tabFolders.Controls.Add(this.txtGfiFolder);
 			this.tabFolders.Controls.Add(this.lblLang);

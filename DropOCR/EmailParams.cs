@@ -176,31 +176,31 @@ namespace DropOCR
         /// </summary>
         public void LoadReg()
         {
-            string historyBcc = "";
+            string history = "";
 
             try
             {
-                string regPathl = Program.regPath;
-                using (RegistryKey key = Registry.CurrentUser.OpenSubKey(regPathl))
+                string regPath = Program.regPath;
+                using (RegistryKey key = Registry.CurrentUser.OpenSubKey(regPath))
                 {
                     try
                     {
-                        historyBcc = (string)key.GetValue("historyTo", "");
-                        GetHistory(historyBcc, ref this.historyTo, true);
+                        history = (string)key.GetValue("historyTo", "");
+                        GetHistory(history, ref this.historyTo, true);
                     }
                     catch { }
 
                     try
                     {
-                        historyBcc = (string)key.GetValue("historyCc", "");
-                        GetHistory(historyBcc, ref this.historyCc, true);
+                        history = (string)key.GetValue("historyCc", "");
+                        GetHistory(history, ref this.historyCc, true);
                     }
                     catch { }
 
                     try
                     {
-                        historyBcc = (string)key.GetValue("historyBcc", "");
-                        GetHistory(historyBcc, ref this.historyBcc, true);
+                        history = (string)key.GetValue("historyBcc", "");
+                        GetHistory(history, ref this.historyBcc, true);
                     }
                     catch { }
 
@@ -305,7 +305,7 @@ namespace DropOCR
 
         public void SaveXml()
         {
-            string xmlPathl = Program.configFolder + @"\email.xml";
+            string xmlPath = Program.configFolder + @"\email.xml";
             try
             {
             }

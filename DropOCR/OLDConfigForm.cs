@@ -67,7 +67,7 @@ namespace DropOCR
             {
                 int i = cmbProfile.Items.Add(p);
                 // The match ignores case, so "Default" selects a stored "default".
-                if (p.ToString().ToLower() == profileToSelect.ToLower())
+                if (p.ToLower() == profileToSelect.ToLower())
                 {
                     cmbProfile.SelectedIndex = i;
                 }
@@ -212,7 +212,7 @@ namespace DropOCR
             {
                 foreach (Language l in Program.languages)
                 {
-                    int i = cbLang.Items.Add(l);
+                    cbLang.Items.Add(l);
                 }
                 // A stored index that is not below the item count leaves the combo unselected.
                 if (cbLang.Items.Count > 0 && Program.Config.Language < cbLang.Items.Count)

@@ -234,9 +234,9 @@ namespace DropOCR
             {
                 System.Diagnostics.Process.Start(path);
             }
-            catch (Exception sex)
+            catch (Exception ex)
             {
-                MessageBox.Show(sex.Message, Properties.Resources.PRC_ERRS);
+                MessageBox.Show(ex.Message, Properties.Resources.PRC_ERRS);
                 return;
             }
         }
@@ -274,8 +274,7 @@ namespace DropOCR
                 // other languages
                 if (Config.Language < languages.Count)
                 {
-                    string cultureName = "en-US";
-                    cultureName = languages[Config.Language].Culture.Name;
+                    string cultureName = languages[Config.Language].Culture.Name;
                     thread.CurrentCulture = new System.Globalization.CultureInfo(cultureName);
                     thread.CurrentUICulture = new System.Globalization.CultureInfo(cultureName);
                 }
@@ -455,7 +454,6 @@ namespace DropOCR
 					// empty quoted string.
 					if (file.Trim().Length > 0)
 					{
-						string f = Path.GetFileName(file);
 						file_param += Path.GetFileName(file) + "|";
 					}
 				}
@@ -593,7 +591,6 @@ namespace DropOCR
                 {
                 
 				    string fileExt = Path.GetExtension(file).ToLower().TrimStart(new char[]{'.'});
-				    List<InputJobFiles> fileArray = new List<InputJobFiles>();
 				    // A file whose extension is not allowed is dropped silently, and nothing is
 				    // reported back.
 				    if(IsAllowedExtension(fileExt, exts))
@@ -713,7 +710,6 @@ namespace DropOCR
                 {
 				    bool bFound = false;
 				    string fileExt = Path.GetExtension(file).ToLower().TrimStart(new char[]{'.'});
-				    List<InputJobFiles> fileArray = new List<InputJobFiles>();
 		  		 
 					
 					
@@ -779,13 +775,11 @@ namespace DropOCR
             JobsManager.Timeout = Config.Timeout;
             JobsManager.MaxPages = Config.MaxPages;
 
-            string sTocFolder = "";
-            string sMakeToc = "";
             foreach (InputJobFiles inJobFiles in inFilesArray)
             {
-                // The TOC folder and make-TOC flag are always passed as empty strings from here.
+                // No profile file and no TOC template folder are passed from here.
                 JobsManager.AddFile(inJobFiles.toProcessPath, inJobFiles.originalPath, inJobFiles.outputPath, 
-                    inJobFiles.errPath, Config.Profile, sTocFolder, sMakeToc);
+                    inJobFiles.errPath, Config.Profile, "", "");
             }
 
             // Returns only the number of files queued. Rejected and already-queued files are not
